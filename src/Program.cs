@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace SmartBusinessCalculator
+{
+    static class Program
+    {
+        /// <summary>
+        /// Главная точка входа для приложения.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This must run before any window is created, otherwise the call throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new ГлавнаяФорма());
+        }
+    }
+}
