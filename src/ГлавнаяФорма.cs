@@ -501,12 +501,15 @@ namespace SmartBusinessCalculator
 
         /// <summary>
         /// The designer sets this timer enabled with a 30000 ms interval, so the reminder appears
-        /// every 30 seconds while the program runs. Because ShowDialog blocks in a nested message
-        /// loop, further ticks can open another reminder on top while one is still shown.
+        /// every 30 seconds while the program runs. ShowDialog runs a nested message loop, so the
+        /// timer is stopped while the reminder is shown and started again when it closes: only one
+        /// reminder is open at a time.
         /// </summary>
         private void shareWare_timer_Tick(object sender, System.EventArgs e)
         {
+            shareWare_timer.Stop();
             showSharewareForm();
+            shareWare_timer.Start();
         }
 
         private void оПрограммеToolStripMenuItem_Click(object sender, System.EventArgs e)
