@@ -86,17 +86,17 @@ namespace SmartBusinessCalculator
 
             ч_таблица.типФормулы = типФормулы;
 
-            // Both bounds are inclusive, so years 1 to 10 give 10.
-            ч_таблица.RowsCount = конечныйГод - начальныйГод + 1;
-            ч_таблица.ColumnsCount = конечныйПроцент - начальныйПроцент + 1;
+            // Both bounds are inclusive and row 0 / column 0 hold the headers, so years 1 to 10
+            // give 11 rows.
+            ч_таблица.RowsCount = конечныйГод - начальныйГод + 2;
+            ч_таблица.ColumnsCount = конечныйПроцент - начальныйПроцент + 2;
 
-            // Headers depend on ColumnsCount, so this must run after the counts are set.
+            // Headers depend on RowsCount and ColumnsCount, so this must run after the counts are set.
             ч_таблица.ОбновитьПредставление();
 
             hintLabel.Hide();
             ч_таблица.Show();
-            // A repaint is needed because changing the properties alone does not redraw the
-            // virtual cells.
+            // Refresh repaints at once; the setters above only invalidate the table.
             ч_таблица.Refresh();            
         }
 
@@ -104,8 +104,8 @@ namespace SmartBusinessCalculator
         {
             if (мультиплицирующиеМножители_РадиоКнопка.Checked)
             {
-                // This changes the formula of the table already shown; the new values appear on
-                // the next repaint.
+                // This changes the formula of the table already shown; the table repaints with
+                // the new values at once.
                 ч_таблица.типФормулы = ТипФормулы.Мультиплицирующая;
             }
         }
@@ -164,7 +164,7 @@ namespace SmartBusinessCalculator
 
         /// <summary>
         /// Every table setter calls this method, so the shared cell always sees the latest range
-        /// and formula type. Grid values read them at paint time.
+        /// and formula type. Grid values read them at paint time, so the table is invalidated to show them.
         /// </summary>
         private void ОбновитьЯчейку() 
         {
@@ -175,6 +175,7 @@ namespace SmartBusinessCalculator
             ч_ячейка.конечныйПроцент = конечныйПроцент;
 
             ч_ячейка.типФормулы = ч_типФормулы;
+            Invalidate();
         }
 
         public int начальныйГод 
@@ -228,15 +229,20 @@ namespace SmartBusinessCalculator
 
         /// <summary>
         /// Headers are rebuilt on each calculation so their labels follow the current
-        /// начальныйПроцент.
+        /// начальныйПроцент and начальныйГод; column i and row i hold rate and year i + start - 1.
         /// </summary>
         internal void ОбновитьПредставление() 
         {
             SetCell(0, 0, new SourceGrid2.Cells.Real.Header());
 
-            for (int i = 0; i < ColumnsCount; i++)
+            for (int i = 1; i < ColumnsCount; i++)
             {
-                SetCell(0, i, new SourceGrid2.Cells.Real.ColumnHeader((i + начальныйПроцент).ToString()));
+                SetCell(0, i, new SourceGrid2.Cells.Real.ColumnHeader((i + начальныйПроцент - 1).ToString()));
+            }
+
+            for (int i = 1; i < RowsCount; i++)
+            {
+                SetCell(i, 0, new SourceGrid2.Cells.Real.RowHeader((i + начальныйГод - 1).ToString()));
             }
         }
     }
