@@ -67,7 +67,10 @@ namespace SourceGrid2
 
         private void UpdateScrollSize()
         {
-            AutoScrollMinSize = new Size(columnsCount * CellWidth, rowsCount * CellHeight);
+            // Mono sets a shown scroll bar's Maximum to its extent less 1, and may show both bars while the
+            // grid is first laid out at 1 x 1. An extent of 0 would leave a Maximum of -1, outside which
+            // Mono's later Value = 0 throws from Show; so each extent is at least 1, rows or columns or none.
+            AutoScrollMinSize = new Size(Math.Max(1, columnsCount * CellWidth), Math.Max(1, rowsCount * CellHeight));
             Invalidate();
         }
 

@@ -6,19 +6,20 @@ using static SmartBusinessCalculator.Tests.Окна;
 
 namespace SmartBusinessCalculator.Tests
 {
-    /// <summary>The factor table: years 1–3 × rates 5–7 %, opened from the menu and the toolbar.</summary>
+    /// <summary>The factor table: years 1–3 × rates 5–7 %, opened from the menu and the toolbar; a range with no rows.</summary>
     public class ТаблицаМножителейТесты
     {
-        private static void СТаблицей(string пункт, System.Action<Form, GridVirtual> действие)
+        private static void СТаблицей(string пункт, int началоПериода, int конецПериода, int начальныйПроцент,
+            int конечныйПроцент, System.Action<Form, GridVirtual> действие)
         {
             using (ГлавнаяФорма окно = ГлавноеОкно())
             {
                 Открыть<ФормаРасчетаМультиплицирующихМножителей>(Пункт(окно, пункт), д =>
                 {
-                    Найти<NumericUpDown>(д, "началоПериода_спинер").Value = 1;
-                    Найти<NumericUpDown>(д, "конецПериода_спинер").Value = 3;
-                    Найти<NumericUpDown>(д, "начальныйПроцент_спинер").Value = 5;
-                    Найти<NumericUpDown>(д, "конечныйПроцент_спинер").Value = 7;
+                    Найти<NumericUpDown>(д, "началоПериода_спинер").Value = началоПериода;
+                    Найти<NumericUpDown>(д, "конецПериода_спинер").Value = конецПериода;
+                    Найти<NumericUpDown>(д, "начальныйПроцент_спинер").Value = начальныйПроцент;
+                    Найти<NumericUpDown>(д, "конечныйПроцент_спинер").Value = конечныйПроцент;
                     Нажать(д, "расчитатьТаблицуМножителей_кнопка");
                     действие(д, Найти<Panel>(д, "панельТаблицы").Controls.OfType<GridVirtual>().Single());
                 });
@@ -33,7 +34,7 @@ namespace SmartBusinessCalculator.Tests
         [Fact]
         public void EveryYearAndRateInclusive_EachHeaderNamesItsOwn()
         {
-            СТаблицей("рассчитатьМультиплицирующиеМножители_элементМеню", (д, таблица) =>
+            СТаблицей("рассчитатьМультиплицирующиеМножители_элементМеню", 1, 3, 5, 7, (д, таблица) =>
             {
                 Assert.Equal(4, таблица.RowsCount);
                 Assert.Equal(4, таблица.ColumnsCount);
@@ -47,7 +48,7 @@ namespace SmartBusinessCalculator.Tests
         [Fact]
         public void SwitchToDiscounting_RepaintsWithNewValues()
         {
-            СТаблицей("расчитатьМультиплицирующиеМножители_кнопки", (д, таблица) =>
+            СТаблицей("расчитатьМультиплицирующиеМножители_кнопки", 1, 3, 5, 7, (д, таблица) =>
             {
                 bool перерисована = false;
                 for (int i = 0; i < 20; i++)
@@ -60,6 +61,20 @@ namespace SmartBusinessCalculator.Tests
 
                 Assert.True(перерисована);
                 Assert.Equal(0.952380952, (double)Значение(таблица, 1, 1), 9);
+            });
+        }
+
+        [Fact]
+        public void ReversedYears_NoRows_ShowsEmptyTableAndDialogStaysUsable()
+        {
+            СТаблицей("рассчитатьМультиплицирующиеМножители_элементМеню", 5, 3, 1, 100, (д, таблица) =>
+            {
+                for (int i = 0; i < 20; i++)
+                    Application.DoEvents();
+
+                Assert.Equal(0, таблица.RowsCount);
+                Assert.True(таблица.Visible);
+                Assert.True(д.Visible);
             });
         }
     }
