@@ -36,10 +36,17 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void расчитатьНоминальнуюСтавкуПроцента_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double эффективнаяСтавкаПроцента = Convert.ToDouble(эффективнаяСтавкаПроцента_текстовоеПоле.Text);
-			double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
-			double номинальнаяСтавкаПроцента = ((Math.Pow((1 + эффективнаяСтавкаПроцента/(double)100), (1/количествоНачисленийВГод)) - 1) * 100 * количествоНачисленийВГод);
-			номинальнаяСтавкаПроцента_текстовоеПоле.Text = Convert.ToString(номинальнаяСтавкаПроцента);
+			try
+			{
+				double эффективнаяСтавкаПроцента = Convert.ToDouble(эффективнаяСтавкаПроцента_текстовоеПоле.Text);
+				double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
+				double номинальнаяСтавкаПроцента = ((Math.Pow((1 + эффективнаяСтавкаПроцента/(double)100), (1/количествоНачисленийВГод)) - 1) * 100 * количествоНачисленийВГод);
+				номинальнаяСтавкаПроцента_текстовоеПоле.Text = Convert.ToString(номинальнаяСтавкаПроцента);
+			}
+			catch (FormatException ошибка)
+			{
+				MessageBox.Show(this, ошибка.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

@@ -27,10 +27,17 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void расчитатьЭффективнуюСтавкуПроцента_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double номинальнаяСтавкаПроцента = Convert.ToDouble(номинальнаяСтавкаПроцента_текстовоеПоле.Text);
-			double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
-			double эффективнаяСтавкаПроцента = (Math.Pow(1 + номинальнаяСтавкаПроцента / 100 / количествоНачисленийВГод, количествоНачисленийВГод) - 1) * 100;
-			эффективнаяСтавкаПроцента_текстовоеПоле.Text = Convert.ToString(эффективнаяСтавкаПроцента);
+			try
+			{
+				double номинальнаяСтавкаПроцента = Convert.ToDouble(номинальнаяСтавкаПроцента_текстовоеПоле.Text);
+				double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
+				double эффективнаяСтавкаПроцента = (Math.Pow(1 + номинальнаяСтавкаПроцента / 100 / количествоНачисленийВГод, количествоНачисленийВГод) - 1) * 100;
+				эффективнаяСтавкаПроцента_текстовоеПоле.Text = Convert.ToString(эффективнаяСтавкаПроцента);
+			}
+			catch (FormatException ошибка)
+			{
+				System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

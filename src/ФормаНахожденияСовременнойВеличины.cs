@@ -29,11 +29,18 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void найтиСовременнуюВеличину_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double наращеннаяСумма = Convert.ToDouble(наращеннаяСумма_текстовоеПоле.Text);
-			double ставкаПроцента = Convert.ToDouble(ставкаПроцента_текстовоеПоле.Text);
-			double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
-			double современнаяВеличина = наращеннаяСумма / Math.Pow(1 + ставкаПроцента / 100, срок);
-			современнаяВеличина_текстовоеПоле.Text = Convert.ToString(современнаяВеличина);
+			try
+			{
+				double наращеннаяСумма = Convert.ToDouble(наращеннаяСумма_текстовоеПоле.Text);
+				double ставкаПроцента = Convert.ToDouble(ставкаПроцента_текстовоеПоле.Text);
+				double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
+				double современнаяВеличина = наращеннаяСумма / Math.Pow(1 + ставкаПроцента / 100, срок);
+				современнаяВеличина_текстовоеПоле.Text = Convert.ToString(современнаяВеличина);
+			}
+			catch (FormatException ошибка)
+			{
+				System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

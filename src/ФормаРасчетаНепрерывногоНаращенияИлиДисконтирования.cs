@@ -32,13 +32,20 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void рассчитать_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double сумма = Convert.ToDouble(сумма_текстовоеПоле.Text);
-			double силаРоста = Convert.ToDouble(силаРоста_текстовоеПоле.Text);
-			double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
-			double показатель = силаРоста / 100 * срок;
-			if (дисконтирование_РадиоКнопка.Checked)
-				показатель = -показатель;
-			результат_текстовоеПоле.Text = Convert.ToString(сумма * Math.Exp(показатель));
+			try
+			{
+				double сумма = Convert.ToDouble(сумма_текстовоеПоле.Text);
+				double силаРоста = Convert.ToDouble(силаРоста_текстовоеПоле.Text);
+				double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
+				double показатель = силаРоста / 100 * срок;
+				if (дисконтирование_РадиоКнопка.Checked)
+					показатель = -показатель;
+				результат_текстовоеПоле.Text = Convert.ToString(сумма * Math.Exp(показатель));
+			}
+			catch (FormatException ошибка)
+			{
+				System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

@@ -29,11 +29,18 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void рассчитатьНаращеннуюСумму_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double начальнаяСумма = Convert.ToDouble(начальнаяСумма_текстовоеПоле.Text);
-			double ставкаПроцента = Convert.ToDouble(ставкаПроцента_текстовоеПоле.Text);
-			double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
-			double наращеннаяСумма = начальнаяСумма * (1 + срок * ставкаПроцента / 100);
-			наращеннаяСумма_текстовоеПоле.Text = Convert.ToString(наращеннаяСумма);
+			try
+			{
+				double начальнаяСумма = Convert.ToDouble(начальнаяСумма_текстовоеПоле.Text);
+				double ставкаПроцента = Convert.ToDouble(ставкаПроцента_текстовоеПоле.Text);
+				double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
+				double наращеннаяСумма = начальнаяСумма * (1 + срок * ставкаПроцента / 100);
+				наращеннаяСумма_текстовоеПоле.Text = Convert.ToString(наращеннаяСумма);
+			}
+			catch (FormatException ошибка)
+			{
+				System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

@@ -32,12 +32,19 @@ namespace SmartBusinessCalculator
 		#region Обработчики событий
 		void рассчитатьНаращеннуюСумму_кнопка_Click(object sender, System.EventArgs e)
 		{
-			double начальнаяСумма = Convert.ToDouble(начальнаяСумма_текстовоеПоле.Text);
-			double номинальнаяСтавкаПроцента = Convert.ToDouble(номинальнаяСтавкаПроцента_текстовоеПоле.Text);
-			double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
-			double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
-			double наращеннаяСумма = начальнаяСумма * Math.Pow(1 + номинальнаяСтавкаПроцента / 100 / количествоНачисленийВГод, количествоНачисленийВГод * срок);
-			наращеннаяСумма_текстовоеПоле.Text = Convert.ToString(наращеннаяСумма);
+			try
+			{
+				double начальнаяСумма = Convert.ToDouble(начальнаяСумма_текстовоеПоле.Text);
+				double номинальнаяСтавкаПроцента = Convert.ToDouble(номинальнаяСтавкаПроцента_текстовоеПоле.Text);
+				double срок = Convert.ToDouble(срок_текстовоеПоле.Text);
+				double количествоНачисленийВГод = Convert.ToDouble(количествоНачисленийВГод_текстовоеПоле.Text);
+				double наращеннаяСумма = начальнаяСумма * Math.Pow(1 + номинальнаяСтавкаПроцента / 100 / количествоНачисленийВГод, количествоНачисленийВГод * срок);
+				наращеннаяСумма_текстовоеПоле.Text = Convert.ToString(наращеннаяСумма);
+			}
+			catch (FormatException ошибка)
+			{
+				System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 		

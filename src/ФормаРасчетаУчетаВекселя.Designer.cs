@@ -189,7 +189,14 @@ namespace SmartBusinessCalculator
 
         private void рассчитатьОплатуВекселяСДисконтом_кнопка_Click(object sender, System.EventArgs e)
         {
-            выполнитьРасчеты();
+            try
+            {
+                выполнитьРасчеты();
+            }
+            catch (System.FormatException ошибка)
+            {
+                System.Windows.Forms.MessageBox.Show(this, ошибка.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
         }
 
         private void выполнитьРасчеты() 

@@ -60,6 +60,26 @@ namespace SmartBusinessCalculator.Tests
         }
 
         /// <summary>
+        /// Clicks the button, which shows a message box over the form; closes the box and returns its caption.
+        /// </summary>
+        public static string Сообщение(Form форма, string кнопка)
+        {
+            string заголовок = null;
+            EventHandler закрыть = (s, e) =>
+            {
+                Form окноСообщения = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != форма && f.Modal && f.Visible);
+                if (окноСообщения == null)
+                    return;
+                заголовок = окноСообщения.Text;
+                окноСообщения.Close();
+            };
+            Application.Idle += закрыть;
+            try { Нажать(форма, кнопка); }
+            finally { Application.Idle -= закрыть; }
+            return заголовок;
+        }
+
+        /// <summary>
         /// Clicks the item, which shows a modal T; runs the action on it while it is open, then closes it.
         /// </summary>
         public static void Открыть<T>(ToolStripItem пункт, Action<T> действие) where T : Form
