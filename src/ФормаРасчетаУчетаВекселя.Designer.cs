@@ -56,6 +56,7 @@ namespace SmartBusinessCalculator
 			this.процентДисконта_спинер.AccessibleName = null;
 			resources.ApplyResources(this.процентДисконта_спинер, "процентДисконта_спинер");
 			this.процентДисконта_спинер.Font = null;
+			this.процентДисконта_спинер.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
 			this.процентДисконта_спинер.Name = "процентДисконта_спинер";
 			// 
 			// label4
