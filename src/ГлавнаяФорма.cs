@@ -464,8 +464,11 @@ namespace SmartBusinessCalculator
                 components.Dispose();
             }   
             // Old controls are removed before InitializeComponent adds fresh ones; without this
-            // the menu and toolbar would appear twice. The removed controls are not disposed here.
+            // the menu and toolbar would appear twice. The removed menu and toolbar are disposed
+            // so that their windows are released.
             Controls.Clear();
+            menuStrip1.Dispose();
+            toolStrip1.Dispose();
             // Rerunning InitializeComponent also reapplies "$this" resources to the form and
             // attaches the Load handler again, so the caption is reset by updateCaption below
             // rather than relying on Load.
@@ -486,6 +489,8 @@ namespace SmartBusinessCalculator
                 components.Dispose();
             }   
             Controls.Clear();
+            menuStrip1.Dispose();
+            toolStrip1.Dispose();
             InitializeComponent();
             updateCaption();
 
@@ -603,37 +608,42 @@ namespace SmartBusinessCalculator
         }
         
         /// <summary>
-        /// Each calculator opens as a new modal dialog; the main window is blocked until it closes
-        /// and no state is shared between openings.
+        /// Each calculator opens as a new modal dialog; the main window is blocked until it closes,
+        /// it is disposed once closed, and no state is shared between openings.
         /// </summary>
         private void вычислитьПростыеПроценты()
         {
             ФормаРасчетаПростыхПроцентов formSimpleInterest = new ФормаРасчетаПростыхПроцентов();
             formSimpleInterest.ShowDialog();
+            formSimpleInterest.Dispose();
         }
 
         private void вычислитьСложныеПроценты()
         {
             ФормаРасчетаСложныхПроцентов formMountlyDaysInterest = new ФормаРасчетаСложныхПроцентов();
             formMountlyDaysInterest.ShowDialog();
+            formMountlyDaysInterest.Dispose();
         }
 
         private void рассчитатьМультиплицирующиеМножители()
         {
             ФормаРасчетаМультиплицирующихМножителей formMultiplyingMultiplier = new ФормаРасчетаМультиплицирующихМножителей();
             formMultiplyingMultiplier.ShowDialog();
+            formMultiplyingMultiplier.Dispose();
         }
 
         private void рассчитатьУчетВекселя()
         {
             ФормаРасчетаУчетаВекселя formPromissaryNote = new ФормаРасчетаУчетаВекселя();
             formPromissaryNote.ShowDialog();
+            formPromissaryNote.Dispose();
         }
 
         private void найтиСовременнуюВеличину()
         {
             ФормаНахожденияСовременнойВеличины formPresentValue = new ФормаНахожденияСовременнойВеличины();
             formPresentValue.ShowDialog();
+            formPresentValue.Dispose();
         }
 
         private void конветироватьНоминальнуюВЭффективнуюСтавкиПроцентов()
@@ -641,6 +651,7 @@ namespace SmartBusinessCalculator
             ФормаКонвертированияНоминальнойВЭффективнуюСтавкиПроцентов formNominalToEffectiveInterestRate =
                 new ФормаКонвертированияНоминальнойВЭффективнуюСтавкиПроцентов();
             formNominalToEffectiveInterestRate.ShowDialog();
+            formNominalToEffectiveInterestRate.Dispose();
         }
 
         private void конвертироватьЭффективнуюВНоминальнуюСтавкиПроцента()
@@ -648,6 +659,7 @@ namespace SmartBusinessCalculator
             ФормаКонвертацииЭффективнойВНоминальнуюСтавкиПроцента formEffectiveToNominalInterestRate =
                 new ФормаКонвертацииЭффективнойВНоминальнуюСтавкиПроцента();
             formEffectiveToNominalInterestRate.ShowDialog();
+            formEffectiveToNominalInterestRate.Dispose();
         }
 
         private void расчитатьНепрерывноеНаращениеИлиДисконтирование()
@@ -655,18 +667,21 @@ namespace SmartBusinessCalculator
             ФормаРасчетаНепрерывногоНаращенияИлиДисконтирования formCompoundInterest =
                 new ФормаРасчетаНепрерывногоНаращенияИлиДисконтирования();
             formCompoundInterest.ShowDialog();
+            formCompoundInterest.Dispose();
         }
 
         private void рассчитатьВлияниеИнфляции()
         {
             ФормаРасчетаВлиянияИнфляцииНаСтавкуПроцента  formInfluenceInflation = new ФормаРасчетаВлиянияИнфляцииНаСтавкуПроцента();
             formInfluenceInflation.ShowDialog();
+            formInfluenceInflation.Dispose();
         }
 
         private void showAboutForm()
         {
             AboutForm formAbout = new AboutForm();
             formAbout.ShowDialog();
+            formAbout.Dispose();
         }
 
         private void showSharewareForm()
