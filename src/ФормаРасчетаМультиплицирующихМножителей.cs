@@ -137,7 +137,7 @@ namespace SmartBusinessCalculator
             ч_ячейка.BindToGrid(this);
 
             FixedColumns = 1;
-            FixedColumns = 1;
+            FixedRows = 1;
         }
 
         public override SourceGrid2.Cells.ICellVirtual GetCell(int p_iRow, int p_iCol)

@@ -1,7 +1,8 @@
 // Stand-in for the SourceGrid2 grid library, which no package registry serves: only the members
 // this project calls. GridVirtual paints every cell of its rows and columns, the text of each being
 // the cell's GetValue at that Position, header cells shaded, with scroll bars when the table is
-// larger than the control; the first FixedColumns columns stay in place when it scrolls sideways.
+// larger than the control; the first FixedColumns columns stay in place when it scrolls sideways,
+// and the first FixedRows rows when it scrolls down.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -51,6 +52,8 @@ namespace SourceGrid2
 
         public int FixedColumns { get; set; }
 
+        public int FixedRows { get; set; }
+
         /// <summary>Returns the cell set at this position, or null.</summary>
         public virtual Cells.ICellVirtual GetCell(int row, int column)
         {
@@ -84,19 +87,24 @@ namespace SourceGrid2
         {
             base.OnPaint(e);
             Point offset = AutoScrollPosition;
-            int firstRow = -offset.Y / CellHeight;
+            int firstRow = Math.Max(FixedRows, -offset.Y / CellHeight);
             int lastRow = Math.Min(rowsCount, firstRow + ClientSize.Height / CellHeight + 2);
             int firstColumn = Math.Max(FixedColumns, -offset.X / CellWidth);
             int lastColumn = Math.Min(columnsCount, firstColumn + ClientSize.Width / CellWidth + 2);
             for (int row = firstRow; row < lastRow; row++)
-            {
-                int y = row * CellHeight + offset.Y;
-                for (int column = firstColumn; column < lastColumn; column++)
-                    PaintCell(e.Graphics, row, column, column * CellWidth + offset.X, y);
-                // Fixed columns are painted last, over the columns scrolled beneath them.
-                for (int column = 0; column < Math.Min(FixedColumns, columnsCount); column++)
-                    PaintCell(e.Graphics, row, column, column * CellWidth, y);
-            }
+                PaintRow(e.Graphics, row, row * CellHeight + offset.Y, firstColumn, lastColumn);
+            // Fixed rows are painted last, over the rows scrolled beneath them.
+            for (int row = 0; row < Math.Min(FixedRows, rowsCount); row++)
+                PaintRow(e.Graphics, row, row * CellHeight, firstColumn, lastColumn);
+        }
+
+        private void PaintRow(Graphics graphics, int row, int y, int firstColumn, int lastColumn)
+        {
+            for (int column = firstColumn; column < lastColumn; column++)
+                PaintCell(graphics, row, column, column * CellWidth + AutoScrollPosition.X, y);
+            // Fixed columns are painted last, over the columns scrolled beneath them.
+            for (int column = 0; column < Math.Min(FixedColumns, columnsCount); column++)
+                PaintCell(graphics, row, column, column * CellWidth, y);
         }
 
         private void PaintCell(Graphics graphics, int row, int column, int x, int y)
