@@ -31,7 +31,7 @@ namespace SmartBusinessCalculator
         private ToolStripButton расчитатьМультиплицирующиеМножители_кнопки;
         private ToolStripSeparator toolStripMenuItem2;
         private ToolStripMenuItem учетВекселя_элементМеню;
-        private ToolStripMenuItem удержаниеПростыхПроцентовToolStripMenuItem;
+        private ToolStripMenuItem удержаниеПроцентовToolStripMenuItem;
         private ToolStripMenuItem простыхПроцентовToolStripMenuItem;
         private ToolStripMenuItem сложныхПроцентовToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem4;
@@ -43,7 +43,7 @@ namespace SmartBusinessCalculator
         private ToolStripMenuItem оПрограммеToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem5;
         private ToolStripMenuItem конвертироватьToolStripMenuItem;
-        private ToolStripMenuItem номинальнуюВЭффективнуToolStripMenuItem;
+        private ToolStripMenuItem ставкуПроцентаToolStripMenuItem;
         private ToolStripMenuItem номинальнуюВЭффективную_элементМеню;
         private ToolStripMenuItem эффективнуюВНоминальную_элементМеню;
         private ToolStripMenuItem непрерывноеНаращениеИДисконтирование_элементМеню;
@@ -86,14 +86,14 @@ namespace SmartBusinessCalculator
             this.рассчитатьМультиплицирующиеМножители_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.учетВекселя_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
-            this.удержаниеПростыхПроцентовToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.удержаниеПроцентовToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.простыхПроцентовToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.сложныхПроцентовToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
             this.найтиСовременнуюВеличину_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
             this.конвертироватьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.номинальнуюВЭффективнуToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ставкуПроцентаToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.номинальнуюВЭффективную_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
             this.эффективнуюВНоминальную_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
             this.непрерывноеНаращениеИДисконтирование_элементМеню = new System.Windows.Forms.ToolStripMenuItem();
@@ -157,7 +157,7 @@ namespace SmartBusinessCalculator
             this.рассчитатьМультиплицирующиеМножители_элементМеню,
             this.toolStripMenuItem2,
             this.учетВекселя_элементМеню,
-            this.удержаниеПростыхПроцентовToolStripMenuItem,
+            this.удержаниеПроцентовToolStripMenuItem,
             this.toolStripMenuItem4,
             this.найтиСовременнуюВеличину_элементМеню,
             this.toolStripMenuItem5,
@@ -202,13 +202,13 @@ namespace SmartBusinessCalculator
             resources.ApplyResources(this.учетВекселя_элементМеню, "учетВекселя_элементМеню");
             this.учетВекселя_элементМеню.Click += new System.EventHandler(this.учетВекселя_элементМеню_Click);
             // 
-            // удержаниеПростыхПроцентовToolStripMenuItem
+            // удержаниеПроцентовToolStripMenuItem
             // 
-            this.удержаниеПростыхПроцентовToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.удержаниеПроцентовToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.простыхПроцентовToolStripMenuItem,
             this.сложныхПроцентовToolStripMenuItem});
-            resources.ApplyResources(this.удержаниеПростыхПроцентовToolStripMenuItem, "удержаниеПростыхПроцентовToolStripMenuItem");
-            this.удержаниеПростыхПроцентовToolStripMenuItem.Name = "удержаниеПростыхПроцентовToolStripMenuItem";
+            resources.ApplyResources(this.удержаниеПроцентовToolStripMenuItem, "удержаниеПроцентовToolStripMenuItem");
+            this.удержаниеПроцентовToolStripMenuItem.Name = "удержаниеПроцентовToolStripMenuItem";
             // 
             // простыхПроцентовToolStripMenuItem
             // 
@@ -239,17 +239,17 @@ namespace SmartBusinessCalculator
             // конвертироватьToolStripMenuItem
             // 
             this.конвертироватьToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.номинальнуюВЭффективнуToolStripMenuItem});
+            this.ставкуПроцентаToolStripMenuItem});
             this.конвертироватьToolStripMenuItem.Name = "конвертироватьToolStripMenuItem";
             resources.ApplyResources(this.конвертироватьToolStripMenuItem, "конвертироватьToolStripMenuItem");
             // 
-            // номинальнуюВЭффективнуToolStripMenuItem
+            // ставкуПроцентаToolStripMenuItem
             // 
-            this.номинальнуюВЭффективнуToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ставкуПроцентаToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.номинальнуюВЭффективную_элементМеню,
             this.эффективнуюВНоминальную_элементМеню});
-            this.номинальнуюВЭффективнуToolStripMenuItem.Name = "номинальнуюВЭффективнуToolStripMenuItem";
-            resources.ApplyResources(this.номинальнуюВЭффективнуToolStripMenuItem, "номинальнуюВЭффективнуToolStripMenuItem");
+            this.ставкуПроцентаToolStripMenuItem.Name = "ставкуПроцентаToolStripMenuItem";
+            resources.ApplyResources(this.ставкуПроцентаToolStripMenuItem, "ставкуПроцентаToolStripMenuItem");
             // 
             // номинальнуюВЭффективную_элементМеню
             // 
