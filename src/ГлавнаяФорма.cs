@@ -620,9 +620,9 @@ namespace SmartBusinessCalculator
 
         private void вычислитьСложныеПроценты()
         {
-            ФормаРасчетаСложныхПроцентов formMountlyDaysInterest = new ФормаРасчетаСложныхПроцентов();
-            formMountlyDaysInterest.ShowDialog();
-            formMountlyDaysInterest.Dispose();
+            ФормаРасчетаСложныхПроцентов formCompoundInterest = new ФормаРасчетаСложныхПроцентов();
+            formCompoundInterest.ShowDialog();
+            formCompoundInterest.Dispose();
         }
 
         private void рассчитатьМультиплицирующиеМножители()
@@ -664,10 +664,10 @@ namespace SmartBusinessCalculator
 
         private void расчитатьНепрерывноеНаращениеИлиДисконтирование()
         {
-            ФормаРасчетаНепрерывногоНаращенияИлиДисконтирования formCompoundInterest =
+            ФормаРасчетаНепрерывногоНаращенияИлиДисконтирования formContinuousAccrual =
                 new ФормаРасчетаНепрерывногоНаращенияИлиДисконтирования();
-            formCompoundInterest.ShowDialog();
-            formCompoundInterest.Dispose();
+            formContinuousAccrual.ShowDialog();
+            formContinuousAccrual.Dispose();
         }
 
         private void рассчитатьВлияниеИнфляции()
